@@ -68,6 +68,7 @@ namespace CitizenIDScanner
             // timerClear
             // 
             this.timerClear.Interval = 2000;
+            this.timerClear.Tick += new System.EventHandler(this.timerClear_Tick);
             // 
             // timerRefresh
             // 

@@ -93,6 +93,7 @@ namespace CitizenIDScanner
             {
                 RelayLib.RelayManager.Init();
             }
+            CheckDisableButton();
             TGMTform.LoadFormLocation(this);
 
             // Scanner creation runs off the UI thread. RunWorkerCompleted is raised back on the UI
@@ -239,6 +240,11 @@ namespace CitizenIDScanner
 
             timerClear.Stop();
             timerClear.Start();
+        }
+        private void timerClear_Tick(object sender, EventArgs e)
+        {
+            timerClear.Stop();
+            lblMessage.Text = "";
         }
         /// <summary>
         /// The grouping menu item is shown only in online mode.

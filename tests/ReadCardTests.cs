@@ -1,0 +1,200 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace CitizenIDScanner.Tests
+{
+    public class ReadCardTests
+    {
+        static void AssertCardShown()
+        {
+            Assert.Equal("001099012345", App.Field("txt_cccd"));
+            Assert.Equal("123456789", App.Field("txt_cmnd"));
+            Assert.Equal("Nguyễn Văn An", App.Field("txt_name"));
+            Assert.Equal("01/02/1990", App.Field("txt_birthday"));
+            Assert.True(App.UI(() => App.Get<RadioButton>(App.QR, "rd_male").Checked));
+            Assert.Equal("Số 1 Tràng Tiền, Hà Nội", App.Field("txt_address"));
+            Assert.Equal("15/08/2021", App.Field("txt_issueDate"));
+        }
+
+        static void Clear()
+        {
+            App.UI(() => App.Call(App.QR, "btn_clear_Click", App.QR, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void ImageFile_ChosenInDialog_FillsForm()
+        {
+            Clear();
+            String png = App.SaveQr(Path.Combine(App.Dir, "card-file.png"), App.Card);
+            App.ChooseFile(() => App.Call(App.QR, "btn_browse_Click", App.QR, EventArgs.Empty), png);
+            App.WaitUntil(() => App.Get<Control>(App.QR, "txt_cccd").Text != "");
+            AssertCardShown();
+            Assert.Contains("Play sound: sound\\DING.mp3", App.Output.ToString());
+        }
+
+        [Fact]
+        public void QrWebcam_FramesFillFormAndPreview()
+        {
+            Clear();
+            App.UI(() => { Program.enableWebcamQR = true; Program.wcQRIdx = 0; });
+            App.RestartQR();
+            String png = App.SaveQr(Path.Combine(App.Dir, "cameras", "cam0", "card.png"), App.Card);
+            try
+            {
+                App.WaitUntil(() => App.Get<Control>(App.QR, "txt_name").Text != "" && App.Get<PictureBox>(App.QR, "picQR").Image != null);
+                AssertCardShown();
+            }
+            finally
+            {
+                File.Delete(png);
+                App.UI(() => { Program.enableWebcamQR = false; });
+                App.RestartQR();
+            }
+        }
+
+        [Fact]
+        public void QrWebcam_FramesIgnoredWhileTestDialogOpen()
+        {
+            Clear();
+            App.UI(() => { Program.enableWebcamQR = true; Program.wcQRIdx = 0; Program.formTestVisible = true; });
+            App.RestartQR();
+            String png = App.SaveQr(Path.Combine(App.Dir, "cameras", "cam0", "card.png"), App.Card);
+            try
+            {
+                Thread.Sleep(1000);
+                Assert.Equal("", App.Field("txt_cccd"));
+            }
+            finally
+            {
+                File.Delete(png);
+                App.UI(() => { Program.enableWebcamQR = false; Program.formTestVisible = false; });
+                App.RestartQR();
+            }
+        }
+
+        [Fact]
+        public void HoneywellSerialReader_MessageFillsForm()
+        {
+            Clear();
+            String ttyA = "/tmp/cccd-ttyA", ttyB = "/tmp/cccd-ttyB";
+            Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + ttyA + " pty,raw,echo=0,link=" + ttyB);
+            try
+            {
+                SpinWait.SpinUntil(() => File.Exists(ttyA) && File.Exists(ttyB), 5000);
+                App.UI(() => { Program.enableComPort = true; Program.COMport = ttyA; });
+                App.RestartQR();
+                Process.Start("sh", "-c \"printf '" + App.Card + "\\r' > " + ttyB + "\"").WaitForExit();
+                App.WaitUntil(() => App.Get<Control>(App.QR, "txt_issueDate").Text != "");
+                AssertCardShown();
+            }
+            finally
+            {
+                App.UI(() => { Program.enableComPort = false; });
+                App.RestartQR();
+                socat.Kill();
+            }
+        }
+
+        [Fact]
+        public void ZebraScanner_BarcodeFillsForm()
+        {
+            Clear();
+            Assert.Contains("Zebra beep x2", App.Output.ToString());
+            File.AppendAllText(Path.Combine(App.Dir, "zebra.txt"), App.Card + "\n", new UTF8Encoding(false));
+            App.WaitUntil(() => App.Get<Control>(App.QR, "txt_issueDate").Text != "");
+            AssertCardShown();
+        }
+
+        [Fact]
+        public void DisplayResult_Rules()
+        {
+            Clear();
+            App.UI(() => App.Call(App.QR, "DisplayResult", "1|2|3|4|5|6"));
+            Assert.Contains("Không đúng định dạng:1|2|3|4|5|6", App.Status);
+            Assert.Equal("", App.Field("txt_cccd"));
+
+            App.UI(() => App.Call(App.QR, "DisplayResult", "079088000111|987654321|Trần Thị Bình|31121988|Nữ|Huế|01012022"));
+            Assert.Equal("31/12/1988", App.Field("txt_birthday"));
+            Assert.Equal("01/01/2022", App.Field("txt_issueDate"));
+            Assert.True(App.UI(() => App.Get<RadioButton>(App.QR, "rd_female").Checked));
+            Assert.Equal("0", App.Field("txt_count"));
+
+            App.UI(() => Program.hideText = true);
+            try
+            {
+                App.UI(() => App.Call(App.QR, "DisplayResult", App.Card));
+                Assert.Equal("00109", App.Field("txt_cccd"));
+                Assert.Equal("12345", App.Field("txt_cmnd"));
+            }
+            finally
+            {
+                App.UI(() => Program.hideText = false);
+            }
+        }
+
+        [Fact]
+        public void Photos_SnapshotFromPictureWebcamAndBrowsedFile()
+        {
+            Clear();
+            String frame = Path.Combine(App.Dir, "cameras", "cam1", "desk.png");
+            using (Bitmap bitmap = new Bitmap(64, 48))
+            {
+                bitmap.Save(frame);
+            }
+            App.UI(() => { Program.enableWebcamPicture = true; Program.wcPictureIdx = 1; });
+            App.RestartQR();
+            try
+            {
+                App.WaitUntil(() => App.Get<Bitmap>(App.QR, "g_bmp") != null);
+                App.UI(() => App.Call(App.QR, "btnSnapshotFront_Click", App.QR, EventArgs.Empty));
+                Assert.Equal(new Size(64, 48), App.UI(() => App.Get<PictureBox>(App.QR, "picFront").Image.Size));
+
+                App.UI(() => App.Get<Control>(App.QR, "browseFileBack").Text = frame);
+                Assert.Equal(new Size(64, 48), App.UI(() => App.Get<PictureBox>(App.QR, "picBack").Image.Size));
+            }
+            finally
+            {
+                App.UI(() => { Program.enableWebcamPicture = false; });
+                App.RestartQR();
+            }
+        }
+
+        [Fact]
+        public void AutoSaveSwitch_SavedInRegistry()
+        {
+            Control chk = App.UI(() => App.Get<Control>(App.QR, "chk_autoSave"));
+            Action click = () => App.Call(chk, "OnClick", EventArgs.Empty);
+            App.UI(click);
+            try
+            {
+                Assert.True(Program.autoSave);
+                Assert.Equal("True", Registry.CurrentUser.OpenSubKey("Software\\CitizenIDScanner").GetValue("autoSave"));
+            }
+            finally
+            {
+                App.UI(click);
+            }
+            Assert.False(Program.autoSave);
+            Assert.Equal("False", Registry.CurrentUser.OpenSubKey("Software\\CitizenIDScanner").GetValue("autoSave"));
+        }
+
+        [Fact]
+        public void Clear_EmptiesEveryField()
+        {
+            App.UI(() => App.Call(App.QR, "DisplayResult", App.Card));
+            Clear();
+            foreach (String name in new[] { "txt_cccd", "txt_cmnd", "txt_name", "txt_birthday", "txt_address", "txt_issueDate", "txt_phone", "txt_note", "txt_count" })
+            {
+                Assert.Equal("", App.Field(name));
+            }
+            Assert.False(App.UI(() => App.Get<RadioButton>(App.QR, "rd_male").Checked));
+        }
+    }
+}
