@@ -25,14 +25,31 @@ namespace CitizenIDScanner.Tests
     static class App
     {
         public const String Card = "001099012345|123456789|Nguyễn Văn An|01021990|Nam|Số 1 Tràng Tiền, Hà Nội|15082021";
-        public static readonly String Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../../.."));
+        public static readonly String Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../.."));
         public static readonly String Dir = Path.Combine(Path.GetTempPath(), "cccd-tests-" + Guid.NewGuid().ToString("N"));
         public static readonly StringWriter Output = new StringWriter();
 
         public static FormMain Main => FormMain.GetInstance();
         public static FormQR QR => FormQR.GetInstance();
 
-        static App()
+        static bool m_started;
+
+        /// <summary>
+        /// Test classes call this first, so the program is up before any test touches it.
+        /// </summary>
+        public static void Start()
+        {
+            lock (Output)
+            {
+                if (!m_started)
+                {
+                    StartProgram();
+                    m_started = true;
+                }
+            }
+        }
+
+        static void StartProgram()
         {
             Directory.CreateDirectory(Path.Combine(Dir, "cameras", "cam0"));
             Directory.CreateDirectory(Path.Combine(Dir, "cameras", "cam1"));
@@ -48,13 +65,15 @@ namespace CitizenIDScanner.Tests
             TGMTregistry.GetInstance().SaveValue("enableRelay", true);
             TGMTregistry.GetInstance().SaveValue("baudrate", 9600);
 
-            Thread ui = new Thread(() => Application.Run(FormMain.GetInstance())) { IsBackground = true };
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                FormMain.GetInstance().Shown += (sender, e) => shown.Set();
+                Application.Run(FormMain.GetInstance());
+            }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            while (!FormMain.GetInstance().IsHandleCreated)
-            {
-                Thread.Sleep(50);
-            }
+            shown.WaitOne();
             WaitUntil(() => Main.Text.EndsWith("(No license)") && QR.Visible);
         }
 

@@ -13,6 +13,11 @@ namespace CitizenIDScanner.Tests
 {
     public class PersonTests
     {
+        public PersonTests()
+        {
+            App.Start();
+        }
+
         static int Count(String sql, params object[] values)
         {
             return TGMTsqlite.GetInstance().ExecuteQuery(sql, values).Rows.Count;
@@ -22,6 +27,8 @@ namespace CitizenIDScanner.Tests
         public void Save_Unlicensed_ShowsLicenceMessageAndWritesNothing()
         {
             App.UI(() => App.Call(App.QR, "DisplayResult", "001099077777|1|Lê Văn Cường|01011980|Nam|Đà Nẵng|01012020"));
+            // Save ignores a call within a second of the form's creation or of the last save.
+            Thread.Sleep(1000);
             String caption = App.CloseMessageBox(() => App.Call(App.QR, "btn_save_Click", App.QR, EventArgs.Empty));
             Assert.Equal("Thông báo", caption);
             Assert.False(Program.isLicensed);

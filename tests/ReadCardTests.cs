@@ -12,6 +12,11 @@ namespace CitizenIDScanner.Tests
 {
     public class ReadCardTests
     {
+        public ReadCardTests()
+        {
+            App.Start();
+        }
+
         static void AssertCardShown()
         {
             Assert.Equal("001099012345", App.Field("txt_cccd"));
@@ -32,7 +37,8 @@ namespace CitizenIDScanner.Tests
         public void ImageFile_ChosenInDialog_FillsForm()
         {
             Clear();
-            String png = App.SaveQr(Path.Combine(App.Dir, "card-file.png"), App.Card);
+            // Not in the dialog's first folder: Mono's file view can deadlock making thumbnails.
+            String png = App.SaveQr(Path.Combine(Directory.CreateDirectory(Path.Combine(App.Dir, "cards")).FullName, "card.png"), App.Card);
             App.ChooseFile(() => App.Call(App.QR, "btn_browse_Click", App.QR, EventArgs.Empty), png);
             App.WaitUntil(() => App.Get<Control>(App.QR, "txt_cccd").Text != "");
             AssertCardShown();
@@ -84,6 +90,8 @@ namespace CitizenIDScanner.Tests
         {
             Clear();
             String ttyA = "/tmp/cccd-ttyA", ttyB = "/tmp/cccd-ttyB";
+            File.Delete(ttyA);
+            File.Delete(ttyB);
             Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + ttyA + " pty,raw,echo=0,link=" + ttyB);
             try
             {
@@ -157,7 +165,7 @@ namespace CitizenIDScanner.Tests
                 Assert.Equal(new Size(64, 48), App.UI(() => App.Get<PictureBox>(App.QR, "picFront").Image.Size));
 
                 App.UI(() => App.Get<Control>(App.QR, "browseFileBack").Text = frame);
-                Assert.Equal(new Size(64, 48), App.UI(() => App.Get<PictureBox>(App.QR, "picBack").Image.Size));
+                App.WaitUntil(() => App.Get<PictureBox>(App.QR, "picBack").Image?.Size == new Size(64, 48));
             }
             finally
             {
