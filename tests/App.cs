@@ -10,6 +10,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using CitizenIDScanner;
@@ -22,12 +23,40 @@ using ZXing.QrCode;
 
 namespace CitizenIDScanner.Tests
 {
+    /// <summary>
+    /// Keeps what the program writes to the console (the stand-ins' signals) and passes it on.
+    /// </summary>
+    class Recorder : TextWriter
+    {
+        readonly StringBuilder m_text = new StringBuilder();
+        public TextWriter Console;
+
+        public override Encoding Encoding => Encoding.UTF8;
+
+        public override void Write(char value)
+        {
+            lock (m_text)
+            {
+                m_text.Append(value);
+            }
+            Console.Write(value);
+        }
+
+        public override String ToString()
+        {
+            lock (m_text)
+            {
+                return m_text.ToString();
+            }
+        }
+    }
+
     static class App
     {
         public const String Card = "001099012345|123456789|Nguyễn Văn An|01021990|Nam|Số 1 Tràng Tiền, Hà Nội|15082021";
         public static readonly String Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../.."));
         public static readonly String Dir = Path.Combine(Path.GetTempPath(), "cccd-tests-" + Guid.NewGuid().ToString("N"));
-        public static readonly StringWriter Output = new StringWriter();
+        public static readonly Recorder Output = new Recorder();
 
         public static FormMain Main => FormMain.GetInstance();
         public static FormQR QR => FormQR.GetInstance();
@@ -55,6 +84,7 @@ namespace CitizenIDScanner.Tests
             Directory.CreateDirectory(Path.Combine(Dir, "cameras", "cam1"));
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "db.sqlite3"), Path.Combine(Dir, "db.sqlite3"));
             Environment.CurrentDirectory = Dir;
+            Output.Console = Console.Out;
             Console.SetOut(TextWriter.Synchronized(Output));
 
             // Settings as a user would have saved them before this start.

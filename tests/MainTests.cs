@@ -80,6 +80,9 @@ namespace CitizenIDScanner.Tests
                 App.Call(App.Main, "ReportDaily");
                 // Midnight can't be chosen: an hour of 0 turns the report off.
                 Assert.Equal(now.Hour > 0, File.Exists(path));
+                File.WriteAllText(path, "written before");
+                App.Call(App.Main, "ReportDaily");
+                Assert.Equal("written before", File.ReadAllText(path));
                 Program.rerportMinute = (now.Minute + 1) % 60;
                 File.Delete(path);
                 App.Call(App.Main, "ReportDaily");
