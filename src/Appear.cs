@@ -19,7 +19,7 @@ namespace CitizenIDScanner
         public String imageBack;
         public String note;
 
-        static readonly String[] Columns = { "CMND", "cardType", "fullName", "fullName_ascii", "birthday", "gender", "address", "issueDate", "phone", "personGroup_id", "count", "state", "CCCD", "timeAppear", "timeCheckin", "timeCheckout", "imageFront", "imageBack", "note" };
+        static readonly new String[] Columns = Person.Columns.Concat(new[] { "timeAppear", "timeCheckin", "timeCheckout", "imageFront", "imageBack", "note" }).ToArray();
 
         public Appear()
         {

@@ -29,7 +29,7 @@ namespace CitizenIDScanner
         public int count;
         public String state;
 
-        static readonly String[] Columns = { "CMND", "cardType", "fullName", "fullName_ascii", "birthday", "gender", "address", "issueDate", "phone", "personGroup_id", "count", "state", "CCCD" };
+        protected static readonly String[] Columns = { "CMND", "cardType", "fullName", "fullName_ascii", "birthday", "gender", "address", "issueDate", "phone", "personGroup_id", "count", "state", "CCCD" };
 
         public Person()
         {

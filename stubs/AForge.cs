@@ -100,20 +100,13 @@ namespace AForge.Video.DirectShow
                     List<Size> sizes = new List<Size>();
                     foreach (string file in ListImages())
                     {
-                        try
+                        using (Bitmap image = ReadImage(file))
                         {
-                            using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
-                            using (Image image = Image.FromStream(fs, false, false))
+                            // A file that is no readable image offers no resolution.
+                            if (image != null && !sizes.Contains(image.Size))
                             {
-                                if (!sizes.Contains(image.Size))
-                                {
-                                    sizes.Add(image.Size);
-                                }
+                                sizes.Add(image.Size);
                             }
-                        }
-                        catch (Exception)
-                        {
-                            // Not a readable image: it offers no resolution.
                         }
                     }
                     m_capabilities = sizes.OrderBy(s => s.Width).ThenBy(s => s.Height)
@@ -216,27 +209,38 @@ namespace AForge.Video.DirectShow
             }
         }
 
-        private Bitmap LoadFrame(string file)
+        /// <summary>
+        /// The image copied out of its file, so the file stays free; null for an unreadable or
+        /// half-written file.
+        /// </summary>
+        private static Bitmap ReadImage(string file)
         {
             try
             {
-                byte[] bytes = File.ReadAllBytes(file);
-                using (MemoryStream ms = new MemoryStream(bytes))
+                using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(file)))
                 using (Image image = Image.FromStream(ms))
                 {
-                    VideoCapabilities resolution = VideoResolution;
-                    if (resolution != null && resolution.FrameSize != image.Size
-                        && resolution.FrameSize.Width > 0 && resolution.FrameSize.Height > 0)
-                    {
-                        return new Bitmap(image, resolution.FrameSize);
-                    }
                     return new Bitmap(image);
                 }
             }
             catch (Exception)
             {
-                // Unreadable or half-written file: skip this frame.
                 return null;
+            }
+        }
+
+        private Bitmap LoadFrame(string file)
+        {
+            Bitmap image = ReadImage(file);
+            VideoCapabilities resolution = VideoResolution;
+            if (image == null || resolution == null || resolution.FrameSize == image.Size
+                || resolution.FrameSize.Width <= 0 || resolution.FrameSize.Height <= 0)
+            {
+                return image;
+            }
+            using (image)
+            {
+                return new Bitmap(image, resolution.FrameSize);
             }
         }
     }

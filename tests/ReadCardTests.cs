@@ -45,37 +45,18 @@ namespace CitizenIDScanner.Tests
             Assert.Contains("Play sound: sound\\DING.mp3", App.Output.ToString());
         }
 
-        [Fact]
-        public void QrWebcam_FramesFillFormAndPreview()
+        /// <summary>
+        /// Runs the check with the QR camera on and a card in front of it.
+        /// </summary>
+        static void WithCardOnQrWebcam(bool formTestVisible, Action check)
         {
             Clear();
-            App.UI(() => { Program.enableWebcamQR = true; Program.wcQRIdx = 0; });
+            App.UI(() => { Program.enableWebcamQR = true; Program.wcQRIdx = 0; Program.formTestVisible = formTestVisible; });
             App.RestartQR();
             String png = App.SaveQr(Path.Combine(App.Dir, "cameras", "cam0", "card.png"), App.Card);
             try
             {
-                App.WaitUntil(() => App.Get<Control>(App.QR, "txt_name").Text != "" && App.Get<PictureBox>(App.QR, "picQR").Image != null);
-                AssertCardShown();
-            }
-            finally
-            {
-                File.Delete(png);
-                App.UI(() => { Program.enableWebcamQR = false; });
-                App.RestartQR();
-            }
-        }
-
-        [Fact]
-        public void QrWebcam_FramesIgnoredWhileTestDialogOpen()
-        {
-            Clear();
-            App.UI(() => { Program.enableWebcamQR = true; Program.wcQRIdx = 0; Program.formTestVisible = true; });
-            App.RestartQR();
-            String png = App.SaveQr(Path.Combine(App.Dir, "cameras", "cam0", "card.png"), App.Card);
-            try
-            {
-                Thread.Sleep(1000);
-                Assert.Equal("", App.Field("txt_cccd"));
+                check();
             }
             finally
             {
@@ -83,6 +64,26 @@ namespace CitizenIDScanner.Tests
                 App.UI(() => { Program.enableWebcamQR = false; Program.formTestVisible = false; });
                 App.RestartQR();
             }
+        }
+
+        [Fact]
+        public void QrWebcam_FramesFillFormAndPreview()
+        {
+            WithCardOnQrWebcam(false, () =>
+            {
+                App.WaitUntil(() => App.Get<Control>(App.QR, "txt_name").Text != "" && App.Get<PictureBox>(App.QR, "picQR").Image != null);
+                AssertCardShown();
+            });
+        }
+
+        [Fact]
+        public void QrWebcam_FramesIgnoredWhileTestDialogOpen()
+        {
+            WithCardOnQrWebcam(true, () =>
+            {
+                Thread.Sleep(1000);
+                Assert.Equal("", App.Field("txt_cccd"));
+            });
         }
 
         [Fact]
