@@ -31,7 +31,6 @@ namespace CitizenIDScanner
             this.chk_showPanelWebcam = new System.Windows.Forms.CheckBox();
             this.chk_showPanelPicture = new System.Windows.Forms.CheckBox();
             this.chk_enableBeep = new System.Windows.Forms.CheckBox();
-            this.chk_autoSave = new System.Windows.Forms.CheckBox();
             this.chk_requireField = new System.Windows.Forms.CheckBox();
             this.chk_requireImage = new System.Windows.Forms.CheckBox();
             this.chk_enableComPort = new System.Windows.Forms.CheckBox();
@@ -201,7 +200,6 @@ namespace CitizenIDScanner
             // grp_general
             // 
             this.grp_general.Controls.Add(this.chk_enableBeep);
-            this.grp_general.Controls.Add(this.chk_autoSave);
             this.grp_general.Controls.Add(this.chk_requireField);
             this.grp_general.Controls.Add(this.chk_requireImage);
             this.grp_general.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold);
@@ -223,17 +221,6 @@ namespace CitizenIDScanner
             this.chk_enableBeep.TabIndex = 0;
             this.chk_enableBeep.Text = "Phát tiếng bíp";
             this.chk_enableBeep.UseVisualStyleBackColor = true;
-            // 
-            // chk_autoSave
-            // 
-            this.chk_autoSave.AutoSize = true;
-            this.chk_autoSave.Font = new System.Drawing.Font("Segoe UI", 10F);
-            this.chk_autoSave.ForeColor = System.Drawing.Color.FromArgb(21, 66, 139);
-            this.chk_autoSave.Location = new System.Drawing.Point(180, 24);
-            this.chk_autoSave.Name = "chk_autoSave";
-            this.chk_autoSave.TabIndex = 1;
-            this.chk_autoSave.Text = "Tự động lưu";
-            this.chk_autoSave.UseVisualStyleBackColor = true;
             // 
             // chk_requireField
             // 
@@ -578,7 +565,6 @@ namespace CitizenIDScanner
         private System.Windows.Forms.CheckBox chk_showPanelWebcam;
         private System.Windows.Forms.CheckBox chk_showPanelPicture;
         private System.Windows.Forms.CheckBox chk_enableBeep;
-        private System.Windows.Forms.CheckBox chk_autoSave;
         private System.Windows.Forms.CheckBox chk_requireField;
         private System.Windows.Forms.CheckBox chk_requireImage;
         private System.Windows.Forms.CheckBox chk_enableComPort;

@@ -1,6 +1,7 @@
 /*
  * Settings dialog: shows every setting FormMain_Load reads from the registry, and on "Lưu" copies
- * them back into the Program fields and saves each one under the key named like its field.
+ * them back into the Program fields and saves each one under the key named like its field. Auto
+ * save is not here: the switch on the main form (FormQR chk_autoSave) shows and saves it.
  */
 using System;
 using System.IO.Ports;
@@ -65,7 +66,6 @@ namespace CitizenIDScanner
             chk_enableBeep.Checked = Program.enableBeep;
             chk_requireField.Checked = Program.requireField;
             chk_requireImage.Checked = Program.requireImage;
-            chk_autoSave.Checked = Program.autoSave;
 
             chk_enableComPort.Checked = Program.enableComPort;
             cb_COMport.Items.Clear();
@@ -154,7 +154,6 @@ namespace CitizenIDScanner
             Program.enableBeep = chk_enableBeep.Checked;
             Program.requireField = chk_requireField.Checked;
             Program.requireImage = chk_requireImage.Checked;
-            Program.autoSave = chk_autoSave.Checked;
             Program.enableComPort = chk_enableComPort.Checked;
             Program.COMport = cb_COMport.Text.Trim();
             Program.baudrate = (int)num_baudrate.Value;
@@ -182,7 +181,6 @@ namespace CitizenIDScanner
             registry.SaveValue("enableBeep", Program.enableBeep);
             registry.SaveValue("requireField", Program.requireField);
             registry.SaveValue("requireImage", Program.requireImage);
-            registry.SaveValue("autoSave", Program.autoSave);
             registry.SaveValue("enableComPort", Program.enableComPort);
             registry.SaveValue("COMport", Program.COMport);
             registry.SaveValue("baudrate", Program.baudrate);

@@ -402,8 +402,8 @@ namespace CitizenIDScanner
             {
                 if (m_existPerson == null)
                 {
-                    // An unknown CCCD shows a count of 0 and skips the group handling.
-                    txt_count.Text = "0";
+                    // An unknown CCCD shows a count of 0 and no phone, group or warning.
+                    DisplayNoPerson();
                     return;
                 }
                 else
@@ -452,6 +452,18 @@ namespace CitizenIDScanner
                     }
                 }
             }));
+        }
+
+        /// <summary>
+        /// Forgets the person looked up before, so a save does not carry over its phone or group.
+        /// </summary>
+        private void DisplayNoPerson()
+        {
+            m_existPerson = null;
+            txt_phone.Text = "";
+            txt_count.Text = "0";
+            cb_group.SelectedIndex = -1;
+            panel_warning.Visible = false;
         }
 
         /// <summary>
@@ -821,8 +833,7 @@ namespace CitizenIDScanner
 
         /// <summary>
         /// On Enter, strips CR LF from the typed CCCD and looks it up. When Program.online is true
-        /// it calls PersonMgr.FindPerson and only stores the result in m_existPerson, without
-        /// refreshing the fields. Otherwise it calls PersonMgr.FindPersonAPI with
+        /// it shows the stored person through DisplayExistPerson, as a card read does. Otherwise it calls PersonMgr.FindPersonAPI with
         /// OnFindPersonResponse as the callback.
         /// </summary>
         private void txt_cccd_KeyUp(object sender, KeyEventArgs e)
@@ -837,7 +848,7 @@ namespace CitizenIDScanner
                 String CCCD = txt_cccd.Text.Replace("\r\n", "");
                 if (Program.online)
                 {
-                    m_existPerson = PersonMgr.FindPerson(CCCD);
+                    DisplayExistPerson(CCCD);
                 }
                 else
                 {
@@ -860,7 +871,7 @@ namespace CitizenIDScanner
             String CCCD = txt_cccd.Text.Replace("\r\n", "");
             if (Program.online)
             {
-                m_existPerson = PersonMgr.FindPerson(CCCD);
+                DisplayExistPerson(CCCD);
             }
             else
             {
@@ -925,6 +936,7 @@ namespace CitizenIDScanner
             if (jaObjects == null || jaObjects.Count == 0)
             {
                 FormMain.GetInstance().PrintError("Không tìm thấy");
+                DisplayNoPerson();
                 return;
             }
 
@@ -932,9 +944,8 @@ namespace CitizenIDScanner
 
             txt_count.Text = m_existPerson.count.ToString();
 
-            // ComboBox.FindString matches a case-insensitive prefix, so it selects the first group
-            // whose name starts with the stored group name.
-            int index = cb_group.FindString(m_existPerson.personGroup);
+            // The first group whose name equals the stored group name, as in DisplayExistPerson.
+            int index = m_personGroups.FindIndex(group => group.name == m_existPerson.personGroup);
             if (index != -1)
             {
                 cb_group.SelectedIndex = index;

@@ -78,14 +78,19 @@ namespace CitizenIDScanner.Tests
         [Fact]
         public void LookUp_Online_UsesLocalDatabase()
         {
-            new Person { CCCD = "001099066666", fullName = "Đỗ Văn Em", count = 5, state = States.Ra }.Save();
+            PersonGroup drivers = new PersonGroup { name = "Tài xế" };
+            drivers.Save();
+            new Person { CCCD = "001099066666", fullName = "Đỗ Văn Em", phone = "0987000111", count = 5, state = States.Ra, personGroup_id = drivers.id }.Save();
             App.UI(() =>
             {
+                App.QR.LoadPersonGroup();
                 Program.online = true;
                 App.Get<Control>(App.QR, "txt_cccd").Text = "001099066666";
                 App.Call(App.QR, "txt_cccd_KeyUp", App.QR, new KeyEventArgs(Keys.Return));
             });
-            Assert.Equal(5, App.UI(() => App.Get<Person>(App.QR, "m_existPerson").count));
+            Assert.Equal("0987000111", App.Field("txt_phone"));
+            Assert.Equal("5", App.Field("txt_count"));
+            Assert.Equal("Tài xế", App.UI(() => App.Get<ComboBox>(App.QR, "cb_group").SelectedItem));
         }
 
         static Process StartPersonServer(int port)
@@ -109,6 +114,8 @@ namespace CitizenIDScanner.Tests
         [Fact]
         public void LookUp_Offline_AsksPersonServer()
         {
+            // A group whose name starts with the person's group name comes first.
+            new PersonGroup { name = "Khách mời" }.Save();
             new PersonGroup { name = "Khách" }.Save();
             int port = FreePort();
             Process server = StartPersonServer(port);
@@ -127,14 +134,16 @@ namespace CitizenIDScanner.Tests
                 App.WaitUntil(() => App.Get<Control>(App.QR, "txt_count").Text == "3");
                 Assert.Equal("Khách", App.UI(() => App.Get<ComboBox>(App.QR, "cb_group").SelectedItem));
 
-                int status = 0;
-                String body = null;
-                ManualResetEvent done = new ManualResetEvent(false);
-                Program.secretKey = "wrong";
-                PersonMgr.FindPersonAPI("001099055555", (code, response) => { status = code; body = response; done.Set(); });
-                Assert.True(done.WaitOne(5000));
-                Assert.Equal(401, status);
-                Assert.Contains("error", body);
+                // A wrong key finds nothing, and the person found before is forgotten.
+                App.UI(() =>
+                {
+                    Program.secretKey = "wrong";
+                    App.Call(App.QR, "btn_searchCCCD_Click", App.QR, EventArgs.Empty);
+                });
+                App.WaitUntil(() => App.Get<Control>(App.QR, "txt_count").Text == "0");
+                Assert.Contains("Không tìm thấy", App.Status);
+                Assert.Null(App.UI(() => App.Get<Person>(App.QR, "m_existPerson")));
+                Assert.Equal(-1, App.UI(() => App.Get<ComboBox>(App.QR, "cb_group").SelectedIndex));
             }
             finally
             {
@@ -165,6 +174,13 @@ namespace CitizenIDScanner.Tests
             SpinWait.SpinUntil(() => App.Output.ToString().Contains("Relay close board=0 relay=2"), 3000);
             Assert.Contains("Relay open board=0 relay=2", App.Output.ToString());
             Assert.Contains("Zebra LED on=True code=2", App.Output.ToString());
+
+            // An unknown card right after keeps nothing of the warning-group person.
+            App.UI(() => App.Call(App.QR, "DisplayResult", "001099043210|1|Lý Văn Long|01011975|Nam|Vinh|01012020"));
+            Assert.False(App.UI(() => App.Get<Panel>(App.QR, "panel_warning").Visible));
+            Assert.Equal(-1, App.UI(() => App.Get<ComboBox>(App.QR, "cb_group").SelectedIndex));
+            Assert.Equal("", App.Field("txt_phone"));
+            Assert.Equal("0", App.Field("txt_count"));
         }
     }
 }

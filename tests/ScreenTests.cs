@@ -117,6 +117,8 @@ namespace CitizenIDScanner.Tests
         public void Settings_SavedToProgramAndRegistry_GroupMenuOnlyOnline()
         {
             FormOption form = OpenDialog("btn_option_Click", FormOption.GetInstance);
+            // Auto save has one switch only, on the main form.
+            Assert.DoesNotContain(App.UI(() => App.Descendants(form).ToList()), c => c.Name == "chk_autoSave");
             App.UI(() => { App.Get<NumericUpDown>(form, "num_delay").Value = 250; App.Get<CheckBox>(form, "chk_online").Checked = false; });
             Click(form, "btn_save");
             try
