@@ -20,6 +20,8 @@ namespace CitizenIDScanner.Tests
 
         static T OpenDialog<T>(String menuHandler, Func<T> instance) where T : Form
         {
+            // A dialog closed just before may still be in its modal loop, where ShowDialog fails.
+            App.WaitUntil(() => !instance().Visible);
             App.Main.BeginInvoke(new Action(() => App.Call(App.Main, menuHandler, App.Main, EventArgs.Empty)));
             App.WaitUntil(() => instance().Visible);
             return App.UI(instance);
