@@ -833,8 +833,8 @@ namespace CitizenIDScanner
 
         /// <summary>
         /// On Enter, strips CR LF from the typed CCCD and looks it up. When Program.online is true
-        /// it shows the stored person through DisplayExistPerson, as a card read does. Otherwise it calls PersonMgr.FindPersonAPI with
-        /// OnFindPersonResponse as the callback.
+        /// it shows the stored person through DisplayExistPerson, as a card read does. Otherwise it
+        /// calls PersonMgr.FindPersonAPI with OnFindPersonResponse as the callback.
         /// </summary>
         private void txt_cccd_KeyUp(object sender, KeyEventArgs e)
         {
