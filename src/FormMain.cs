@@ -143,12 +143,16 @@ namespace CitizenIDScanner
             Program.scanner.ActiveLicense("EXAMPLE LICENSEE LTD");
         }
         /// <summary>
-        /// Runs only after Program.scanner exists. It then opens db.sqlite3, creates the input and
-        /// today's folders, starts the license timer, embeds FormQR and checks the license, in that
-        /// order.
+        /// Runs once worker_DoWork has ended; an error building the scanner is shown first. It then
+        /// opens db.sqlite3, creates the input and today's folders, starts the license timer,
+        /// embeds FormQR and checks the license, in that order.
         /// </summary>
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Có lỗi xảy ra");
+            }
             TGMTsqlite.GetInstance().LoadDatabase("db.sqlite3","");
             Directory.CreateDirectory("input");
             Util.CreateTodayDir();

@@ -60,8 +60,8 @@ namespace CitizenIDScanner
         private List<PersonGroup> m_personGroups = new List<PersonGroup>();
         private BackgroundWorker workerDetect = new BackgroundWorker();
         /// <summary>
-        /// _bitmapLock guards the clone of the QR frame. g_bmp holds the newest picture-webcam
-        /// frame, which the snapshot buttons copy.
+        /// _bitmapLock guards the clone of the QR frame and g_bmp. g_bmp holds the newest
+        /// picture-webcam frame, which the snapshot buttons copy.
         /// </summary>
         private object _bitmapLock = new object();
         Bitmap g_bmpMicro = null;
@@ -209,7 +209,8 @@ namespace CitizenIDScanner
             String fileName = openFileDialog.FileName;
 
             // Polls in 10 ms steps until no scan is running, then claims the flag inside the same
-            // lock, so a webcam frame cannot start a scan in between.
+            // lock, so a webcam frame cannot start a scan in between. A scan started by an earlier
+            // browse completes on this UI thread, so its messages are handled while waiting.
             while (true)
             {
                 lock (_workerLock)
@@ -224,6 +225,7 @@ namespace CitizenIDScanner
                         break;
                     }
                 }
+                Application.DoEvents();
             }
 
             Bitmap bitmap = TGMTimage.LoadBitmapWithoutLock(fileName);
@@ -294,8 +296,10 @@ namespace CitizenIDScanner
                 return;
             }
             // AForge owns eventArgs.Frame only for the length of this handler, so the preview and
-            // the scan each get their own clone.
+            // the scan each get their own clone. The preview it replaces is disposed.
+            Image preview = picQR.Image;
             picQR.Image = (Bitmap)eventArgs.Frame.Clone();
+            preview?.Dispose();
 
             Bitmap bmp;
             lock (_workerLock)
@@ -315,8 +319,8 @@ namespace CitizenIDScanner
         }
 
         /// <summary>
-        /// Keeps only the newest frame in g_bmp and disposes the previous one, so frames do not
-        /// pile up in memory.
+        /// Keeps only the newest frame in g_bmp and disposes the previous one and the previous
+        /// preview, so frames do not pile up in memory.
         /// </summary>
         private void OnCameraFrame(object sender, NewFrameEventArgs eventArgs)
         {
@@ -325,17 +329,22 @@ namespace CitizenIDScanner
                 return;
             }
 
-            if (g_bmp != null)
-            {
-                g_bmp.Dispose();
-            }
-
             if (eventArgs.Frame == null)
             {
                 return;
             }
-            g_bmp = (Bitmap)eventArgs.Frame.Clone();
+
+            lock (_bitmapLock)
+            {
+                if (g_bmp != null)
+                {
+                    g_bmp.Dispose();
+                }
+                g_bmp = (Bitmap)eventArgs.Frame.Clone();
+            }
+            Image preview = picWebcam.Image;
             picWebcam.Image = (Bitmap)eventArgs.Frame.Clone();
+            preview?.Dispose();
         }
 
         /// <summary>
@@ -357,7 +366,9 @@ namespace CitizenIDScanner
             String CMND = arrField[1];
 
             // Keeps the first five characters, so "012345678901" becomes "01234". The shortened
-            // CCCD is what the text box shows and what DisplayExistPerson looks up.
+            // CCCD is only what the text box shows: the whole CCCD, kept in txt_cccd.Tag, is what
+            // DisplayExistPerson looks up and Save stores.
+            txt_cccd.Tag = Program.hideText ? CCCD : null;
             if (Program.hideText)
             {
                 CCCD = CCCD.Length > 5 ? CCCD.Substring(0, 5) : CCCD;
@@ -386,7 +397,7 @@ namespace CitizenIDScanner
             DateTime issueDate = DateTime.ParseExact(arrField[6], "ddMMyyyy", System.Globalization.CultureInfo.InvariantCulture);
             txt_issueDate.Text = issueDate.ToString("dd/MM/yyyy");
 
-            DisplayExistPerson(CCCD);
+            DisplayExistPerson(arrField[0]);
         }
 
         /// <summary>
@@ -496,14 +507,27 @@ namespace CitizenIDScanner
 
         private void btnSnapshotFront_Click(object sender, EventArgs e)
         {
-            // Requires g_bmp to be set, which needs at least one frame from the picture webcam.
-            // The clone keeps the snapshot from being disposed when the next frame arrives.
-            picFront.Image = (Bitmap)g_bmp.Clone();
+            // Does nothing until the picture webcam has delivered a frame into g_bmp. The clone,
+            // taken under _bitmapLock, keeps the snapshot from being disposed when the next frame
+            // arrives.
+            lock (_bitmapLock)
+            {
+                if (g_bmp != null)
+                {
+                    picFront.Image = (Bitmap)g_bmp.Clone();
+                }
+            }
         }
 
         private void btnSnapshotBack_Click(object sender, EventArgs e)
         {
-            picBack.Image = (Bitmap)g_bmp.Clone();
+            lock (_bitmapLock)
+            {
+                if (g_bmp != null)
+                {
+                    picBack.Image = (Bitmap)g_bmp.Clone();
+                }
+            }
         }
 
         private void btn_searchCCCD_Click(object sender, EventArgs e)
@@ -623,7 +647,8 @@ namespace CitizenIDScanner
             {
                 person = m_existPerson;
             }
-            person.CCCD = txt_cccd.Text;
+            // The whole CCCD of a card read with hideText, unless another one was typed since.
+            person.CCCD = txt_cccd.Tag is String CCCD && CCCD.StartsWith(txt_cccd.Text) ? CCCD : txt_cccd.Text;
             person.CMND = txt_cmnd.Text;
             person.cardType = cb_cardType.SelectedItem.ToString();
             person.fullName = txt_name.Text;
@@ -683,12 +708,13 @@ namespace CitizenIDScanner
             person.Save();
 
             // Day is written without padding while the month has two digits, so the 9th of month
-            // 03 goes under image\<year>\03\9\. The hh-mm-ss stamp uses a 12-hour clock with no
-            // AM/PM marker.
+            // 03 goes under image\<year>\03\9\, created here when missing, as on a new day since
+            // the start. The HH-mm-ss stamp uses a 24-hour clock.
             String path = "image\\" + DateTime.Now.Year.ToString() + "\\" + DateTime.Now.ToString("MM") + "\\" + DateTime.Now.Day.ToString() + "\\";
+            System.IO.Directory.CreateDirectory(path);
             String fileCCCD = ToFileNamePart(txt_cccd.Text);
-            String imgFront = path + fileCCCD + "_" + DateTime.Now.ToString("hh-mm-ss") + "_truoc.jpg";
-            String imgBack = path + fileCCCD + "_" + DateTime.Now.ToString("hh-mm-ss") + "_sau.jpg";
+            String imgFront = path + fileCCCD + "_" + DateTime.Now.ToString("HH-mm-ss") + "_truoc.jpg";
+            String imgBack = path + fileCCCD + "_" + DateTime.Now.ToString("HH-mm-ss") + "_sau.jpg";
 
             // The Appear fields are copied after person.Save, so the appearance carries the
             // updated state, count and group.
@@ -770,10 +796,13 @@ namespace CitizenIDScanner
 
         /// <summary>
         /// Resetting cb_group to -1 means the next Save leaves personGroup_id as it was unless a
-        /// group is chosen.
+        /// group is chosen. The person looked up before is forgotten, so the next Save does not
+        /// write over its record.
         /// </summary>
         private void ClearControl()
         {
+            m_existPerson = null;
+            txt_cccd.Tag = null;
             txt_cccd.Text = "";
             txt_cmnd.Text = "";
             txt_name.Text = "";
@@ -985,6 +1014,7 @@ namespace CitizenIDScanner
             {
                 MessageBox.Show(ex.Message, "Có lỗi xảy ra");
             }
+            bitmap.Dispose();
         }
 
         /// <summary>
@@ -996,7 +1026,10 @@ namespace CitizenIDScanner
         /// </summary>
         private void WorkerDetect_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            circle1.Next();
+            if (!m_formClosed)
+            {
+                this.Invoke(new Action(() => circle1.Next()));
+            }
 
             if (e.Result == null)
             {

@@ -43,6 +43,33 @@ namespace CitizenIDScanner.Tests
             App.WaitUntil(() => App.Get<Control>(App.QR, "txt_cccd").Text != "");
             AssertCardShown();
             Assert.Contains("Play sound: sound\\DING.mp3", App.Output.ToString());
+
+            // A card chosen while the slow scan of a big photo still runs is read after it, and
+            // the screen keeps answering meanwhile.
+            Clear();
+            String photo = Path.Combine(App.Dir, "cards", "photo.png");
+            using (Bitmap bitmap = new Bitmap(5000, 5000))
+            {
+                bitmap.Save(photo);
+            }
+            App.ChooseFile(() => App.Call(App.QR, "btn_browse_Click", App.QR, EventArgs.Empty), photo);
+            App.ChooseFile(() => App.Call(App.QR, "btn_browse_Click", App.QR, EventArgs.Empty), png);
+            Thread.Sleep(1000);
+            Assert.True(App.Main.BeginInvoke(new Action(() => { })).AsyncWaitHandle.WaitOne(10000), "the screen hangs");
+            App.WaitUntil(() => App.Get<Control>(App.QR, "txt_cccd").Text != "");
+            AssertCardShown();
+        }
+
+        /// <summary>
+        /// Waits until the picture box shows a second image and checks that the one it replaced
+        /// was disposed.
+        /// </summary>
+        static void AssertPreviewDisposed(String pictureBox)
+        {
+            Image first = null;
+            App.WaitUntil(() => (first = App.Get<PictureBox>(App.QR, pictureBox).Image) != null);
+            App.WaitUntil(() => App.Get<PictureBox>(App.QR, pictureBox).Image != first);
+            Assert.Throws<ArgumentException>(() => first.Width);
         }
 
         /// <summary>
@@ -73,6 +100,7 @@ namespace CitizenIDScanner.Tests
             {
                 App.WaitUntil(() => App.Get<Control>(App.QR, "txt_name").Text != "" && App.Get<PictureBox>(App.QR, "picQR").Image != null);
                 AssertCardShown();
+                AssertPreviewDisposed("picQR");
             });
         }
 
@@ -135,12 +163,15 @@ namespace CitizenIDScanner.Tests
             Assert.True(App.UI(() => App.Get<RadioButton>(App.QR, "rd_female").Checked));
             Assert.Equal("0", App.Field("txt_count"));
 
+            // With hideText the box shows five digits, but the person is found by the whole CCCD.
+            new Person { CCCD = "001088000333", count = 7 }.Save();
             App.UI(() => Program.hideText = true);
             try
             {
-                App.UI(() => App.Call(App.QR, "DisplayResult", App.Card));
-                Assert.Equal("00109", App.Field("txt_cccd"));
+                App.UI(() => App.Call(App.QR, "DisplayResult", "001088000333|123456789|Ngô Văn Minh|01011985|Nam|Huế|01012022"));
+                Assert.Equal("00108", App.Field("txt_cccd"));
                 Assert.Equal("12345", App.Field("txt_cmnd"));
+                Assert.Equal("7", App.Field("txt_count"));
             }
             finally
             {
@@ -157,6 +188,9 @@ namespace CitizenIDScanner.Tests
             {
                 bitmap.Save(frame);
             }
+            // Before the picture webcam has given a frame, a snapshot takes nothing.
+            App.UI(() => App.Call(App.QR, "btnSnapshotFront_Click", App.QR, EventArgs.Empty));
+            Assert.Null(App.UI(() => App.Get<PictureBox>(App.QR, "picFront").Image));
             App.UI(() => { Program.enableWebcamPicture = true; Program.wcPictureIdx = 1; });
             App.RestartQR();
             try
@@ -164,6 +198,7 @@ namespace CitizenIDScanner.Tests
                 App.WaitUntil(() => App.Get<Bitmap>(App.QR, "g_bmp") != null);
                 App.UI(() => App.Call(App.QR, "btnSnapshotFront_Click", App.QR, EventArgs.Empty));
                 Assert.Equal(new Size(64, 48), App.UI(() => App.Get<PictureBox>(App.QR, "picFront").Image.Size));
+                AssertPreviewDisposed("picWebcam");
 
                 App.UI(() => App.Get<Control>(App.QR, "browseFileBack").Text = frame);
                 App.WaitUntil(() => App.Get<PictureBox>(App.QR, "picBack").Image?.Size == new Size(64, 48));
@@ -197,8 +232,12 @@ namespace CitizenIDScanner.Tests
         [Fact]
         public void Clear_EmptiesEveryField()
         {
-            App.UI(() => App.Call(App.QR, "DisplayResult", App.Card));
+            new Person { CCCD = "001088000444", count = 2 }.Save();
+            App.UI(() => App.Call(App.QR, "DisplayResult", "001088000444|1|Lâm Văn Nam|01011985|Nam|Huế|01012022"));
+            Assert.NotNull(App.UI(() => App.Get<Person>(App.QR, "m_existPerson")));
             Clear();
+            // A save after Clear makes a new record and does not write over the person shown before.
+            Assert.Null(App.UI(() => App.Get<Person>(App.QR, "m_existPerson")));
             foreach (String name in new[] { "txt_cccd", "txt_cmnd", "txt_name", "txt_birthday", "txt_address", "txt_issueDate", "txt_phone", "txt_note", "txt_count" })
             {
                 Assert.Equal("", App.Field(name));
