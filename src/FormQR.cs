@@ -262,8 +262,7 @@ namespace CitizenIDScanner
             {
                 m_webcamQR = new VideoCaptureDevice(filterInfo[Program.wcQRIdx].MonikerString);
                 m_webcamQR.NewFrame += OnMicroCameraFrame;
-                VideoCapabilities videoCapability = TGMTwebcam.SelectResolution(m_webcamQR, Program.resolutionQRIdx);
-                m_webcamQR.VideoResolution = videoCapability;
+                m_webcamQR.VideoResolution = TGMTwebcam.SelectResolution(m_webcamQR, Program.resolutionQRIdx);
                 m_webcamQR.Start();
             }
 
@@ -271,8 +270,7 @@ namespace CitizenIDScanner
             {
                 m_webcamPicture = new VideoCaptureDevice(filterInfo[Program.wcPictureIdx].MonikerString);
                 m_webcamPicture.NewFrame += OnCameraFrame;
-                VideoCapabilities videoCapability = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
-                m_webcamPicture.VideoResolution = videoCapability;
+                m_webcamPicture.VideoResolution = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
                 m_webcamPicture.Start();
             }
         }
@@ -988,7 +986,7 @@ namespace CitizenIDScanner
         /// </summary>
         private void WorkerDetect_DoWork(object sender, DoWorkEventArgs e)
         {
-            Bitmap bitmap = (Bitmap)e.Argument; ;
+            Bitmap bitmap = (Bitmap)e.Argument;
             if (bitmap == null)
             {
                 return;
