@@ -705,11 +705,9 @@ namespace CitizenIDScanner
             }
             person.Save();
 
-            // Day is written without padding while the month has two digits, so the 9th of month
-            // 03 goes under image\<year>\03\9\, created here when missing, as on a new day since
-            // the start. The HH-mm-ss stamp uses a 24-hour clock.
-            String path = "image\\" + DateTime.Now.Year.ToString() + "\\" + DateTime.Now.ToString("MM") + "\\" + DateTime.Now.Day.ToString() + "\\";
-            System.IO.Directory.CreateDirectory(path);
+            // Today's photo folder, created here when missing, as on a new day since the start.
+            // The HH-mm-ss stamp uses a 24-hour clock.
+            String path = Util.CreateTodayDir();
             String fileCCCD = ToFileNamePart(txt_cccd.Text);
             String imgFront = path + fileCCCD + "_" + DateTime.Now.ToString("HH-mm-ss") + "_truoc.jpg";
             String imgBack = path + fileCCCD + "_" + DateTime.Now.ToString("HH-mm-ss") + "_sau.jpg";

@@ -6,8 +6,9 @@ namespace CitizenIDScanner
     static class Util
     {
         /// <summary>
-        /// Creates today's photo folder, spelled exactly as FormQR.Save builds it:
-        /// image\&lt;year&gt;\&lt;MM&gt;\&lt;day without padding&gt;\
+        /// Creates today's photo folder, where FormQR.Save writes the photos, and returns its path:
+        /// image\&lt;year&gt;\&lt;MM&gt;\&lt;day without padding&gt;\,
+        /// so the 9th of month 03 is image\&lt;year&gt;\03\9\
         /// </summary>
         public static String CreateTodayDir()
         {
